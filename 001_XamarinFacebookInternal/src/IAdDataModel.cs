@@ -6,7 +6,7 @@ namespace Xamarin.Facebook.Internal {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.ads.internal']/interface[@name='AdDataModel']"
 	[global::Android.Runtime.Register ("com/facebook/ads/internal/AdDataModel", DoNotGenerateAcw=true)]
-	partial interface IAdDataModel : IJavaObject {
+	public partial interface IAdDataModel : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal']/interface[@name='AdDataModel']/method[@name='getDetectionStrings' and count(parameter)=0]"
 		[Register ("getDetectionStrings", "()Ljava/util/Collection;", "GetGetDetectionStringsHandler:Xamarin.Facebook.Internal.IAdDataModelInvoker, Xamarin.Facebook")]

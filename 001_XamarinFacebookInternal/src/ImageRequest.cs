@@ -1,0 +1,25 @@
+using System;
+using Android.Runtime;
+
+namespace Xamarin.Facebook.Internal
+{
+	[global::Android.Runtime.Register ("com/facebook/internal/ImageRequest", DoNotGenerateAcw=true)]
+	public partial class ImageRequest : global::Java.Lang.Object {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/facebook/internal/ImageRequest", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ImageRequest); }
+		}
+
+		protected ImageRequest (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
