@@ -16,7 +16,7 @@ namespace PincheClima {
 	
 	public class WeatherService {
 
-		public static readonly string BaseUrl = "https://weather-api.example/weather/";
+		public static readonly string BaseUrl = Environment.GetEnvironmentVariable ("WEATHER_BASE_URL") ?? "https://weather-api.example/weather/";
 	
 		public static async Task<Forecast> GetCurrentForecast ()
 		{

@@ -3,6 +3,7 @@ using Xamarin.Forms;
 using Xamarin.Geolocation;
 using System.Threading.Tasks;
 
+[assembly: Dependency (typeof (PincheClima.Droid.AndroidLocationManager))]
 namespace PincheClima.Droid
 {
 	public class AndroidLocationManager : IClimaLocationManager

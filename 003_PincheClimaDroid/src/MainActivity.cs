@@ -8,7 +8,6 @@ using Xamarin.Forms;
 using Android.Graphics;
 using Android.Content;
 using Java.IO;
-using Android.Provider;
 using Android.Net;
 
 namespace PincheClima.Droid

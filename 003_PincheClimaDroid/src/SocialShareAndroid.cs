@@ -12,6 +12,7 @@ using Environment = Android.OS.Environment;
 using Android.Widget;
 using Android.App;
 
+[assembly: Dependency (typeof (PincheClima.Droid.SocialShareAndroid))]
 namespace PincheClima.Droid
 {
 	public class SocialShareAndroid : ISocialShare
