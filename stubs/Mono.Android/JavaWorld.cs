@@ -227,8 +227,10 @@ namespace Android.Runtime {
 
 		internal static IntPtr Add (JavaObject o)
 		{
-			objects.Add (o);
-			return (IntPtr) (objects.Count - 1);
+			lock (objects) {
+				objects.Add (o);
+				return (IntPtr) (objects.Count - 1);
+			}
 		}
 
 		public static JavaObject Get (IntPtr handle)
@@ -371,8 +373,10 @@ namespace Android.Runtime {
 
 		internal static IntPtr MemberId (string name, string signature)
 		{
-			members.Add ((name, signature));
-			return (IntPtr) (members.Count - 1);
+			lock (members) {
+				members.Add ((name, signature));
+				return (IntPtr) (members.Count - 1);
+			}
 		}
 
 		internal static (string name, string signature) Member (IntPtr id)
