@@ -38,13 +38,7 @@ namespace AudienceNetwork {
 				.Method ("trySendImpression", "()V", TrySendImpression);
 			Handler (JavaWorld.Define (Internal + "HtmlAdHandler", Internal + "AdHandler"), "(Landroid/webkit/WebView;Lcom/facebook/ads/internal/AdHandler$ImpressionHelper;JLandroid/content/Context;)V", 1)
 				.Method ("setAdDataModel", "(Lcom/facebook/ads/internal/HtmlAdDataModel;)V", SetModel);
-			JavaWorld.Define (Internal + "NativeAdHandler", Internal + "AdHandler")
-				.Method ("<init>", "(Lcom/facebook/ads/internal/AdHandler$ImpressionHelper;JLcom/facebook/ads/internal/NativeAdDataModel;Landroid/content/Context;)V", (self, a) => {
-					var fields = JavaWorld.Get (self).Fields;
-					fields ["impressionHelper"] = a [0];
-					fields ["adDataModel"] = a [2];
-					return default;
-				});
+			Handler (JavaWorld.Define (Internal + "NativeAdHandler", Internal + "AdHandler"), "(Lcom/facebook/ads/internal/AdHandler$ImpressionHelper;JLcom/facebook/ads/internal/NativeAdDataModel;Landroid/content/Context;)V", 0);
 
 			JavaWorld.Define (Internal + "AdRequest$Callback", null);
 			JavaWorld.Define (Internal + "AdRequest$AdRequestResponse");
