@@ -84,7 +84,7 @@ namespace Android.Runtime {
 			var c = new JavaClass { Name = name, Super = super == null ? null : FindClass (super) };
 			c.Interfaces.AddRange (interfaces.Select (FindClass));
 			classes [name] = c;
-			c.Handle = Add (new JavaObject { Class = classes.GetValueOrDefault ("java/lang/Class"), Value = c });
+			c.Handle = Add (new JavaObject { Value = c });
 			return c;
 		}
 
@@ -119,9 +119,12 @@ namespace Android.Runtime {
 		static JavaClass DefineFrom (Type type, string name)
 		{
 			var baseType = type.IsInterface ? null : BoundBase (type.BaseType);
-			var c = Define (name, baseType == null ? (type.IsInterface ? null : "java/lang/Object") : RegisterOf (baseType).Name,
-				type.GetInterfaces ().Where (i => RegisterOf (i) != null).Select (i => RegisterOf (i).Name).ToArray ());
-			return c;
+			return Define (name, baseType == null ? (type.IsInterface ? null : "java/lang/Object") : RegisterOf (baseType).Name, RegisteredInterfaces (type));
+		}
+
+		static string[] RegisteredInterfaces (Type type)
+		{
+			return type.GetInterfaces ().Select (RegisterOf).Where (r => r != null).Select (r => r.Name).ToArray ();
 		}
 
 		static Type BoundBase (Type t)
@@ -147,7 +150,7 @@ namespace Android.Runtime {
 			if (classes.TryGetValue (name, out var c))
 				return c;
 			var bound = BoundBase (type);
-			c = Define (name, RegisterOf (bound).Name, type.GetInterfaces ().Where (i => RegisterOf (i) != null).Select (i => RegisterOf (i).Name).ToArray ());
+			c = Define (name, RegisterOf (bound).Name, RegisteredInterfaces (type));
 			c.ManagedType = type;
 			const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 			foreach (var m in type.GetMethods (all).Where (m => m.IsVirtual && RegisterOf (m.DeclaringType) == null)) {
@@ -311,11 +314,6 @@ namespace Android.Runtime {
 				o.Peer = peer;
 		}
 
-		public static IJavaObject PeerOf (IntPtr handle)
-		{
-			return Get (handle).Peer;
-		}
-
 		// Hands each loaded assembly's type tables to the runtime, once, as the real runtime does.
 		static void RegisterAssemblies ()
 		{
@@ -327,7 +325,7 @@ namespace Android.Runtime {
 			}
 		}
 
-		public static Type ManagedTypeFor (string javaName)
+		internal static Type ManagedTypeFor (string javaName)
 		{
 			RegisterAssemblies ();
 			int slash = javaName.LastIndexOf ('/');

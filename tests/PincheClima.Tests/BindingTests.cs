@@ -50,6 +50,7 @@ namespace PincheClima.Tests {
 			public int Sent;
 			public Handler (IImpressionHelper helper) : base (helper, 1000, null) { }
 			protected override void SendImpression () => Sent++;
+			public IImpressionHelper Helper => ImpressionHelper;
 		}
 
 		class WebInterface : AdWebViewInterface {
@@ -98,7 +99,7 @@ namespace PincheClima.Tests {
 			helper.Send = true;
 			handler.TrySendImpression ();
 			Assert.Equal ((1, 1), (handler.Sent, helper.After));
-			Assert.Same (helper, JavaWorld.PeerOf (JNIEnv.GetObjectField (handler.Handle, JNIEnv.GetFieldID (IntPtr.Zero, "impressionHelper", ""))));
+			Assert.Same (helper, handler.Helper);
 		}
 
 		[Fact]
