@@ -26,12 +26,12 @@ public static class DeviceHost {
 		return activity;
 	}
 
-	// Waits until no ActivityIndicator runs, and stays so for a moment.
+	// Waits until no ActivityIndicator runs, and stays so for a second (the page may load twice).
 	public static void WaitForLoad (AndroidActivity activity)
 	{
 		var deadline = DateTime.UtcNow.AddSeconds (90);
 		int idle = 0;
-		while (idle < 5 && DateTime.UtcNow < deadline) {
+		while (idle < 20 && DateTime.UtcNow < deadline) {
 			bool running = AndroidActivity.Descendants (activity.Page).OfType<ActivityIndicator> ().Any (a => a.IsRunning);
 			idle = running ? 0 : idle + 1;
 			Thread.Sleep (50);
