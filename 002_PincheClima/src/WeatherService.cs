@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Net.Http;
@@ -17,6 +18,8 @@ namespace PincheClima {
 	public class WeatherService {
 
 		public static readonly string BaseUrl = Environment.GetEnvironmentVariable ("WEATHER_BASE_URL") ?? "https://weather-api.example/weather/";
+
+		static readonly HttpClient client = new HttpClient ();
 	
 		public static async Task<Forecast> GetCurrentForecast ()
 		{
@@ -24,8 +27,7 @@ namespace PincheClima {
 				var locationManager = DependencyService.Get<IClimaLocationManager> ();
 				var cl = await locationManager.GetLocation ();
 
-				var client = new HttpClient ();
-            	var response = await client.GetStringAsync (BaseUrl + cl.Latitude + "/" + cl.Longitude);
+            	var response = await client.GetStringAsync (BaseUrl + cl.Latitude.ToString (CultureInfo.InvariantCulture) + "/" + cl.Longitude.ToString (CultureInfo.InvariantCulture));
 
             	var obj = JObject.Parse (response);
 

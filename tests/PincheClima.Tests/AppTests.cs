@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -57,9 +58,12 @@ namespace PincheClima.Tests {
 	}
 
 	public class WeatherTests : DeviceTests {
-		[Fact]
-		public async Task LaunchShowsTheCurrentWeatherFromTheServer ()
+		[Theory]
+		[InlineData ("en-US")]
+		[InlineData ("es-ES")]
+		public async Task LaunchShowsTheCurrentWeatherFromTheServer (string culture)
 		{
+			CultureInfo.CurrentCulture = new CultureInfo (culture);
 			var activity = await LaunchWithServer ();
 			Assert.IsType<MainActivity> (activity);
 			Assert.Same (activity, Forms.Context);
@@ -72,7 +76,7 @@ namespace PincheClima.Tests {
 			Assert.Contains ("image: " + forecast.WeatherIcon + "\n", screen);
 			Assert.Contains ("background: " + forecast.Background + "\n", screen);
 			Assert.Contains (forecast.Messages.Neutral, m => screen.Contains ("label: \"" + m + "\""));
-			Assert.Contains ("\"Got Weather Info\" latitude=19.43, longitude=-99.13", Output.ToString ());
+			Assert.Contains ("\"Got Weather Info\" latitude=" + 19.43 + ", longitude=" + -99.13, Output.ToString ());
 		}
 
 		[Theory]
