@@ -139,13 +139,16 @@ namespace Xamarin.Facebook.Internal
 			if (id_alert_Ljava_lang_String_ == IntPtr.Zero)
 				id_alert_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "alert", "(Ljava/lang/String;)V");
 			// The managed string is copied into a Java local reference, which is deleted once the
-			// call returns.
+			// call returns or throws.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (Handle, id_alert_Ljava_lang_String_, new JValue (native_p0));
-			else
-				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "alert", "(Ljava/lang/String;)V"), new JValue (native_p0));
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_alert_Ljava_lang_String_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "alert", "(Ljava/lang/String;)V"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 	}
