@@ -24,7 +24,10 @@ namespace PincheClima.Droid
 		}
 
 		public void ShareOnTwitter(HomePage home) {
-			this.CreateWeatherScreenshot ();
+			if (!this.CreateWeatherScreenshot ()) {
+				Toast.MakeText(Xamarin.Forms.Forms.Context, "Imposible Compartir en Twitter", ToastLength.Short).Show();
+				return;
+			}
 			string path = this.SnapshotPath ();
 
 			Intent sharingIntent = new Intent(Intent.ActionSend);
@@ -61,7 +64,10 @@ namespace PincheClima.Droid
 			}
 		}
 		public void ShareOnFacebook(HomePage home) {
-			this.CreateWeatherScreenshot ();
+			if (!this.CreateWeatherScreenshot ()) {
+				Toast.MakeText(Xamarin.Forms.Forms.Context, "Imposible Compartir en Facebook", ToastLength.Short).Show();
+				return;
+			}
 			string path = this.SnapshotPath ();
 
 			Intent sharingIntent = new Intent(Intent.ActionSend);
@@ -110,6 +116,8 @@ namespace PincheClima.Droid
 				stream = new FileStream(path, FileMode.Create);
 				bitmap.Compress(Bitmap.CompressFormat.Jpeg, 100, stream);
 			} catch (System.IO.IOException) {
+				return false;
+			} catch (UnauthorizedAccessException) {
 				return false;
 			} finally {
 				try {
