@@ -79,10 +79,10 @@ namespace PincheClima.Droid
 			var pm = MainActivity.GetWeatherActivity().PackageManager;
 			IList<ResolveInfo> resInfos = pm.QueryIntentActivities(sharingIntent, 0);
 
-			bool checkIn = false;
+			bool postedOnFacebook = false;
 			foreach (ResolveInfo resInfo in resInfos) {
 				if (resInfo.ActivityInfo.Name.Contains("facebook") && !resInfo.ActivityInfo.Name.Contains("Pages") && !resInfo.ActivityInfo.Name.Contains("messenger")) {
-					checkIn = true;
+					postedOnFacebook = true;
 					var activityInfo = resInfo.ActivityInfo;
 					ComponentName name = new ComponentName (activityInfo.ApplicationInfo.PackageName, activityInfo.Name);
 					sharingIntent.AddCategory (Intent.CategoryLauncher);
@@ -99,7 +99,7 @@ namespace PincheClima.Droid
 				}
 			}
 
-			if (!checkIn) {
+			if (!postedOnFacebook) {
 				Toast.MakeText(Xamarin.Forms.Forms.Context, "Instala la aplicación de Facebook para compartir", ToastLength.Short).Show();
 			}
 		}
