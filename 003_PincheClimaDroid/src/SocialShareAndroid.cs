@@ -105,10 +105,10 @@ namespace PincheClima.Droid
 		}
 
 		private bool CreateWeatherScreenshot() {
-			Android.Views.View v1 = MainActivity.GetWeatherActivity().FindViewById(Android.Resource.Id.Content).RootView;
-			Bitmap bitmap = Bitmap.CreateBitmap(v1.Width, v1.Height, Bitmap.Config.Argb8888);
+			Android.Views.View rootView = MainActivity.GetWeatherActivity().FindViewById(Android.Resource.Id.Content).RootView;
+			Bitmap bitmap = Bitmap.CreateBitmap(rootView.Width, rootView.Height, Bitmap.Config.Argb8888);
 			Canvas canvas = new Canvas(bitmap);
-			v1.Draw(canvas);
+			rootView.Draw(canvas);
 
 			Stream stream = null;
 			try {
