@@ -23,7 +23,7 @@ namespace PincheClima.Droid
 			Typeface tf = Typeface.CreateFromAsset(Forms.Context.Assets, "GothamCond-Medium.ttf");
 
 			view.Typeface = tf;
-			view.TextSize = (float)label.Size;
+			view.TextSize = label.Size;
 		}
 	}
 }
