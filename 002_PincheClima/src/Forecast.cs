@@ -67,8 +67,8 @@ namespace PincheClima {
 		public string CurrentTemperature {
 			get {
 				var temp = Temperature.Celsius;
-				int index;
-				if (int.TryParse (temp, out index)) {
+				int degrees;
+				if (int.TryParse (temp, out degrees)) {
 					return temp + "° C";
 				}
 				return temp;
