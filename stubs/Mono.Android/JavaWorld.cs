@@ -63,6 +63,7 @@ namespace Android.Runtime {
 		static readonly List<JavaObject> objects = new List<JavaObject> { null };
 		static readonly Dictionary<string, JavaClass> classes = new Dictionary<string, JavaClass> ();
 		static readonly List<(string name, string signature)> members = new List<(string, string)> { default };
+		static readonly Dictionary<(string, string), IntPtr> memberIds = new Dictionary<(string, string), IntPtr> ();
 		static readonly HashSet<Assembly> registered = new HashSet<Assembly> ();
 		static Dictionary<string, Type> registerNames;
 
@@ -369,11 +370,15 @@ namespace Android.Runtime {
 				new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
 		}
 
+		// One id per name and signature, as JNI gives the same id for the same member.
 		internal static IntPtr MemberId (string name, string signature)
 		{
 			lock (members) {
-				members.Add ((name, signature));
-				return (IntPtr) (members.Count - 1);
+				if (!memberIds.TryGetValue ((name, signature), out var id)) {
+					members.Add ((name, signature));
+					memberIds [(name, signature)] = id = (IntPtr) (members.Count - 1);
+				}
+				return id;
 			}
 		}
 
